@@ -1,0 +1,49 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace GARSAFEN.leisMercados
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Leidf4623 : ContentPage
+    {
+        public Leidf4623()
+        {
+            InitializeComponent();
+        }
+
+        private void IrMainpage(object sender, EventArgs e)
+        {
+            // Replaces the root page instead of navigating back, so this page is discarded.
+            Application.Current.MainPage = new Menu.Master();
+        }
+
+        private void AumentarLetra(object sender, EventArgs e)
+        {
+            // Only Lbl1 is checked, so it stays between 12 and 18 from its starting 14; the other
+            // labels shift by the same steps from their own style sizes.
+            if (Lbl1.FontSize < 18)
+            {
+                Lbl1.FontSize = Lbl1.FontSize + 1;
+                Lbl2.FontSize = Lbl2.FontSize + 1;
+                Lbl3.FontSize = Lbl3.FontSize + 1;
+                Lbl4.FontSize = Lbl4.FontSize + 1;
+                Lbl5.FontSize = Lbl5.FontSize + 1;
+                Lbl6.FontSize = Lbl6.FontSize + 1;
+            }
+        }
+
+        private void DiminuirLetra(object sender, EventArgs e)
+        {
+            if (Lbl1.FontSize > 12)
+            {
+                Lbl1.FontSize = Lbl1.FontSize - 1;
+                Lbl2.FontSize = Lbl2.FontSize - 1;
+                Lbl3.FontSize = Lbl3.FontSize - 1;
+                Lbl4.FontSize = Lbl4.FontSize - 1;
+                Lbl5.FontSize = Lbl5.FontSize - 1;
+                Lbl6.FontSize = Lbl6.FontSize - 1;
+            }
+        }
+    }
+}
