@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace GARSAFEN.leisComuns {
-    [XamlFilePath("leisComuns\\Leidf6481.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Leidf6481 : ContentPage {
         public Leidf6481() {

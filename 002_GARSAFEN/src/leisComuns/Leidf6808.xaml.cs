@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace GARSAFEN.leisComuns {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("leisComuns\\Leidf6808.xaml")]
     public partial class Leidf6808 : ContentPage {
         public Leidf6808() {
             InitializeComponent();

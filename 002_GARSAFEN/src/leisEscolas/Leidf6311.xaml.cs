@@ -1,7 +1,3 @@
-using GARSAFEN.ContactsPage;
-using GARSAFEN.DemaisTelasDeFeedback;
-using GARSAFEN.InfoPage;
-using GARSAFEN.Intenacional;
 using GARSAFEN.Menu;
 using System;
 using Xamarin.Forms;

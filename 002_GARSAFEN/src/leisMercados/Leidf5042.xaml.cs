@@ -11,7 +11,7 @@ namespace GARSAFEN.leisMercados {
 
         void IrMainpage(object sender, EventArgs e) {
             // Replacing MainPage drops this page instead of pushing the menu onto it.
-            Application.Current.MainPage = new Menu.Master();
+            Application.Current.MainPage = new GARSAFEN.Menu.Master();
         }
 
         void AumentarLetra(object sender, EventArgs e) {

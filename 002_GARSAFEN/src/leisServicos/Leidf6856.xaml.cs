@@ -1,6 +1,6 @@
 using System;
 using GARSAFEN.Menu;
-using GARSAFEN.modelos;
+using GARSAFEN.modelo;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

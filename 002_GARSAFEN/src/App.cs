@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace GARSAFEN
+{
+    public class App : Application
+    {
+        public App()
+        {
+            MainPage = new Menu.Master();
+        }
+    }
+}
