@@ -94,7 +94,7 @@ namespace GARSAFEN
         {
             // The cast assumes every item comes from Leg, which holds only ListaLeis; binding any
             // other item type to Leis would throw here.
-            ListaLeis selecionada = ((ListaLeis)e.Item); 
+            ListaLeis selecionada = (ListaLeis)e.Item; 
             
             // Dispatch matches NumLei by exact string, so each literal here must equal the one set
             // in the list above character for character; a changed or new entry whose number has

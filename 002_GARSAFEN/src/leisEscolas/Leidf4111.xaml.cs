@@ -24,7 +24,7 @@ namespace GARSAFEN.leisEscolas
         {
             // Only Lbl1 is tested: from its XAML size of 14 it can grow four steps to 18. The
             // others move in step and keep their style-based differences.
-            if ((this.Lbl1.FontSize < 18))
+            if (this.Lbl1.FontSize < 18)
             {
                 this.Lbl1.FontSize += 1;
                 this.Lbl2.FontSize += 1;
@@ -38,7 +38,7 @@ namespace GARSAFEN.leisEscolas
         private void DiminuirLetra(object sender, System.EventArgs e)
         {
             // Lbl1 bottoms out at 12, two steps below its start.
-            if ((this.Lbl1.FontSize > 12))
+            if (this.Lbl1.FontSize > 12)
             {
                 this.Lbl1.FontSize -= 1;
                 this.Lbl2.FontSize -= 1;

@@ -22,9 +22,8 @@ namespace GARSAFEN.leisServicos
         }
         private void AumentarLetra(object sender, EventArgs e)
         {
-            var FontSize = Lbl1.FontSize;
             // Lbl1 starts at 14, so four taps reach the cap of 18.
-            if (FontSize < 18)
+            if (Lbl1.FontSize < 18)
             {
                 this.Lbl1.FontSize += 1;
                 this.Lbl2.FontSize += 1;
@@ -38,10 +37,9 @@ namespace GARSAFEN.leisServicos
         }
         private void DiminuirLetra(object sender, EventArgs e)
         {
-            var FontSize = Lbl1.FontSize;
             // Only Lbl1 is checked, but all labels step together, so the others keep their offset
             // from it. Lbl1's floor is 12.
-            if (FontSize > 12)
+            if (Lbl1.FontSize > 12)
             {
                 this.Lbl1.FontSize -= 1;
                 this.Lbl2.FontSize -= 1;
