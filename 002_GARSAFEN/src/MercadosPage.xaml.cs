@@ -24,7 +24,7 @@ namespace GARSAFEN
 
             // Display order here is the order shown in the list. Adding a law means adding an
             // entry here and a matching branch in AbrirLei with the identical NumLei text.
-            List<ListaLeis> resultSet = new List<ListaLeis>()
+            List<ListaLeis> leis = new List<ListaLeis>()
             {
                 new ListaLeis{NumLei = "Lei Distrital 500/1993",
                                DescrLei = "Disponibilização de balanças para uso dos consumidores"},
@@ -50,9 +50,9 @@ namespace GARSAFEN
                                DescrLei = "Exibição dos prazos de validade dos produtos nas embalagens"}
             };
 
-            // ItemsSource gets a plain List, so later changes to resultSet would not refresh the
+            // ItemsSource gets a plain List, so later changes to leis would not refresh the
             // ListView; the list is fixed once the page is built.
-            Leis.ItemsSource = resultSet;
+            Leis.ItemsSource = leis;
         }
 
         /// <summary>

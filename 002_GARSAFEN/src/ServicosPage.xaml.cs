@@ -18,27 +18,27 @@ namespace GARSAFEN
             // Display order is the order of Add calls, chronological by law number. To add a law,
             // add an entry here and a matching branch in AbrirLei with the identical NumLei
             // string.
-            List<ListaLeis> item = new List<ListaLeis>();
-            item.Add(new ListaLeis()
+            List<ListaLeis> leis = new List<ListaLeis>();
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 2.099/1998",
                 DescrLei = "Divulgação de escala de plantão e tabela de preços dos serviços nos estabelecimentos de saúde privados"
             });
 
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 2.810/2001",
                 DescrLei = "Reserva de assentos para público prioritário em teatros, ginásios esportivos, shows artísticos, etc."
             });
 
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 4.369/2009",
                 DescrLei = "Informações atualizadas e detalhadas sobre serviços oferecidos por agências de turismo"
             });
 
             // Lei 4.680/11
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 4.680/2011",
                 DescrLei = "Regulamenta os serviços de manobrista"
@@ -46,63 +46,63 @@ namespace GARSAFEN
 
 
             // Lei 5.031/13
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 5.031/2013",
                 DescrLei = "Afixação de placa de advertência sobre a utilização de produtos químicos em procedimentos capilares"
             });
 
             // Lei 5.047/13
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 5.047/2013",
                 DescrLei = "Higienização de óculos 3D em cinemas"
             });
 
             // Lei 5.079/13
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 5.079/2013",
                 DescrLei = "Compêndio de bulas dos medicamentos em local visível"
             });
 
             // Lei 5.931/17
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 5.931/2017",
                 DescrLei = "Permissão de entrar em cinema com alimentos adquiridos fora do estabelecimento"
             });
 
             // Lei 6.075/18
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 6.075/2018",
                 DescrLei = "Proíbe a renovação ou contratação automática de prestação de serviços ou fornecimento de produtos sem a inequívoca anuência do consumidor"
             });
 
             // Lei 6.378/20
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 6.378/2020",
                 DescrLei = "Estabelece informação prévia para envio de técnicos de atendimento de demandas no domicílio"
             });
 
             // Lei 6.856/21
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 6.856/2021",
                 DescrLei = "Dispõe sobre o fornecimento de histórico de utilização de serviços pré-pagos"
             });
 
             // Lei 7.047/22
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 7.047/2022",
                 DescrLei = "Assegura informações sobre velocidade diária de dados de internet"
             });
 
             // Lei 7.058/22
-            item.Add(new ListaLeis()
+            leis.Add(new ListaLeis()
             {
                 NumLei = "Lei Distrital 7.058/2022",
                 DescrLei = "Afixação de aviso sobre direito de ser acompanhado por profissional de saúde de livre escolha sem custo adicional"
@@ -110,7 +110,7 @@ namespace GARSAFEN
 
             // The list is assigned once as a plain List, which does not notify the view, so
             // entries added to it after this point would not appear.
-            Leis.ItemsSource = item;
+            Leis.ItemsSource = leis;
         }
 
         /// <summary>
